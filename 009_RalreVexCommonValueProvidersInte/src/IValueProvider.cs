@@ -1,0 +1,19 @@
+namespace RalreVex.Common.ValueProviders.Interfaces;
+
+/// <summary>
+/// Computes a value from one item; overloads below take two or three inputs.
+/// </summary>
+public interface IValueProvider<T, TValue>
+{
+	TValue Provide(T item);
+}
+
+public interface IValueProvider<T, Y, TValue>
+{
+	TValue Provide(T tItem, Y yItem);
+}
+
+public interface IValueProvider<T, Y, X, TValue>
+{
+	TValue Provide(T tItem, Y yItem, X xItem);
+}
