@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-using Tallenex.Mui;
+using Ac.Mui;
 
 namespace RalreVex.SplitExtentions.HelperClasses;
 
