@@ -2,6 +2,7 @@
 // and only the members that this project's lines call, so that the parts build, test and run
 // outside the host.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -13,6 +14,15 @@ namespace Autodesk.Revit.DB
     public class Document
     {
         private readonly List<Element> _elements = [];
+
+        public Document()
+        {
+            Create = new Creation.Document(this);
+        }
+
+        public Creation.Document Create { get; }
+
+        public Element GetElement(ElementId id) => _elements.FirstOrDefault(e => e.Id.Value == id.Value);
 
         internal ElementId Add(Element element)
         {
@@ -43,17 +53,111 @@ namespace Autodesk.Revit.DB
         /// Settable, so that a second object can stand for the same model element.
         /// </summary>
         public string UniqueId { get; set; } = Guid.NewGuid().ToString();
+
+        public Location Location { get; set; }
     }
 
     public class FamilySymbol(Document document) : Element(document);
 
+    public class View(Document document) : Element(document);
+
+    public class DimensionType(Document document) : Element(document);
+
+    public class IndependentTag(Document document) : Element(document);
+
+    /// <summary>
+    /// A dimension along a line; its value is the distance that its references span along it.
+    /// </summary>
+    public class Dimension(Document document, View view, Line line, ReferenceArray references, DimensionType dimensionType)
+        : Element(document)
+    {
+        public View View { get; } = view;
+
+        public DimensionType DimensionType { get; } = dimensionType;
+
+        public double? Value
+        {
+            get
+            {
+                var positions = references.Cast<Reference>().Select(r => r.GlobalPoint.DotProduct(line.Direction)).ToList();
+                return positions.Max() - positions.Min();
+            }
+        }
+    }
+
     public class XYZ(double x, double y, double z)
     {
+        public static readonly XYZ Zero = new(0, 0, 0);
+
         public double X { get; } = x;
 
         public double Y { get; } = y;
 
         public double Z { get; } = z;
+
+        public static XYZ operator +(XYZ a, XYZ b) => new(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+
+        public static XYZ operator -(XYZ a, XYZ b) => new(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+
+        public static XYZ operator *(XYZ a, double value) => new(a.X * value, a.Y * value, a.Z * value);
+
+        public double DotProduct(XYZ source) => X * source.X + Y * source.Y + Z * source.Z;
+
+        public double GetLength() => Math.Sqrt(DotProduct(this));
+
+        public XYZ Normalize() => this * (1 / GetLength());
+
+        public bool IsAlmostEqualTo(XYZ source) => (this - source).GetLength() < 1e-9;
+
+        public override string ToString() => $"({X:F9}, {Y:F9}, {Z:F9})";
+    }
+
+    public abstract class Curve
+    {
+        private readonly XYZ[] _endPoints;
+
+        protected Curve(XYZ start, XYZ end)
+        {
+            _endPoints = [start, end];
+        }
+
+        public double Length => (_endPoints[1] - _endPoints[0]).GetLength();
+
+        public XYZ GetEndPoint(int index) => _endPoints[index];
+
+        public Reference GetEndPointReference(int index) => new(_endPoints[index]);
+    }
+
+    public class Line : Curve
+    {
+        private Line(XYZ start, XYZ end) : base(start, end)
+        {
+        }
+
+        public XYZ Direction => (GetEndPoint(1) - GetEndPoint(0)).Normalize();
+
+        public static Line CreateBound(XYZ start, XYZ end) => new(start, end);
+    }
+
+    public class Location;
+
+    public class LocationCurve(Curve curve) : Location
+    {
+        public Curve Curve { get; } = curve;
+    }
+
+    public class Reference(XYZ globalPoint)
+    {
+        public XYZ GlobalPoint { get; } = globalPoint;
+    }
+
+    public class ReferenceArray : IEnumerable
+    {
+        private readonly List<Reference> _references = [];
+
+        public void Append(Reference reference) => _references.Add(reference);
+
+        public IEnumerator GetEnumerator() => _references.GetEnumerator();
     }
 
     public enum StorageType
@@ -132,5 +236,61 @@ namespace Autodesk.Revit.DB
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failureMessage)
             => failureMessage.AttemptedResolutionTypes;
+    }
+}
+
+namespace Autodesk.Revit.DB.ExtensibleStorage
+{
+    public enum AccessLevel
+    {
+        Public
+    }
+
+    public class SchemaBuilder(Guid guid)
+    {
+        private readonly Schema _schema = new(guid);
+
+        public void SetReadAccessLevel(AccessLevel level) => _schema.ReadAccessLevel = level;
+
+        public void SetWriteAccessLevel(AccessLevel level) => _schema.WriteAccessLevel = level;
+
+        public void SetSchemaName(string name) => _schema.SchemaName = name;
+
+        public void AddMapField(string name, Type keyType, Type valueType) => _schema.Fields[name] = new Field(keyType, valueType);
+
+        public Schema Finish() => _schema;
+    }
+
+    public class Schema(Guid guid)
+    {
+        public Guid GUID { get; } = guid;
+
+        public string SchemaName { get; internal set; }
+
+        public AccessLevel ReadAccessLevel { get; internal set; }
+
+        public AccessLevel WriteAccessLevel { get; internal set; }
+
+        internal Dictionary<string, Field> Fields { get; } = [];
+
+        public Field GetField(string name) => Fields.TryGetValue(name, out var field) ? field : null;
+    }
+
+    public class Field(Type keyType, Type valueType)
+    {
+        public Type KeyType { get; } = keyType;
+
+        public Type ValueType { get; } = valueType;
+    }
+}
+
+namespace Autodesk.Revit.Creation
+{
+    using Autodesk.Revit.DB;
+
+    public class Document(Autodesk.Revit.DB.Document document)
+    {
+        public Dimension NewDimension(View view, Line line, ReferenceArray references, DimensionType dimensionType)
+            => new(document, view, line, references, dimensionType);
     }
 }

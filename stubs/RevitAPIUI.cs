@@ -8,6 +8,8 @@ namespace Autodesk.Revit.UI
     public class UIDocument(Document document)
     {
         public Document Document { get; } = document;
+
+        public View ActiveView { get; set; }
     }
 
     /// <summary>

@@ -1,0 +1,8 @@
+namespace RalreVex.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        None,
+        Sloped
+    }
+}
