@@ -1,0 +1,6 @@
+namespace RalreVex.Wpf.Styles.CustomTemplates.IconButtons
+{
+    public class IconButtonTransparent : IconButton
+    {
+    }
+}

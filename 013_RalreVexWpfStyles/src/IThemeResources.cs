@@ -1,0 +1,9 @@
+namespace RalreVex.Wpf.Styles
+{
+    /// <summary>
+    /// The resources of one theme.
+    /// </summary>
+    public interface IThemeResources
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalreVex.Wpf.Styles
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace RalreVex.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}
