@@ -103,6 +103,8 @@ namespace Autodesk.Revit.DB
 
         public double DotProduct(XYZ source) => X * source.X + Y * source.Y + Z * source.Z;
 
+        public XYZ CrossProduct(XYZ source) => new(Y * source.Z - Z * source.Y, Z * source.X - X * source.Z, X * source.Y - Y * source.X);
+
         public double GetLength() => Math.Sqrt(DotProduct(this));
 
         public XYZ Normalize() => this * (1 / GetLength());
@@ -126,7 +128,70 @@ namespace Autodesk.Revit.DB
         public XYZ GetEndPoint(int index) => _endPoints[index];
 
         public Reference GetEndPointReference(int index) => new(_endPoints[index]);
+
+        /// <summary>
+        /// Overlap, with the crossing point, where the two bounded curves cross as straight
+        /// segments; parallel ones count as disjoint.
+        /// </summary>
+        public SetComparisonResult Intersect(Curve curve, out IntersectionResultArray resultArray)
+        {
+            resultArray = null;
+            XYZ start = GetEndPoint(0), direction = GetEndPoint(1) - start;
+            XYZ otherStart = curve.GetEndPoint(0), otherDirection = curve.GetEndPoint(1) - otherStart;
+            XYZ normal = direction.CrossProduct(otherDirection);
+            double denominator = normal.DotProduct(normal);
+            if (denominator < 1e-18)
+            {
+                return SetComparisonResult.Disjoint;
+            }
+            double t = (otherStart - start).CrossProduct(otherDirection).DotProduct(normal) / denominator;
+            double s = (otherStart - start).CrossProduct(direction).DotProduct(normal) / denominator;
+            XYZ point = start + direction * t;
+            if (t < -1e-9 || t > 1 + 1e-9 || s < -1e-9 || s > 1 + 1e-9 || !point.IsAlmostEqualTo(otherStart + otherDirection * s))
+            {
+                return SetComparisonResult.Disjoint;
+            }
+            resultArray = new IntersectionResultArray(new IntersectionResult(point));
+            return SetComparisonResult.Overlap;
+        }
     }
+
+    public enum SetComparisonResult
+    {
+        Disjoint,
+        Overlap
+    }
+
+    public class IntersectionResult(XYZ point)
+    {
+        public XYZ XYZPoint { get; } = point;
+    }
+
+    public class IntersectionResultArray(params IntersectionResult[] results)
+    {
+        public IntersectionResult this[int index] => results[index];
+    }
+
+    /// <summary>
+    /// A translation only.
+    /// </summary>
+    public class Transform
+    {
+        private readonly XYZ _origin;
+
+        private Transform(XYZ origin)
+        {
+            _origin = origin;
+        }
+
+        public static Transform Identity => new(XYZ.Zero);
+
+        public static Transform CreateTranslation(XYZ vector) => new(vector);
+
+        public XYZ OfPoint(XYZ point) => point + _origin;
+    }
+
+    public class Plane;
 
     public class Line : Curve
     {
