@@ -54,6 +54,8 @@ namespace Autodesk.Revit.DB
         /// </summary>
         public string UniqueId { get; set; } = Guid.NewGuid().ToString();
 
+        public string Name { get; set; }
+
         public Location Location { get; set; }
     }
 

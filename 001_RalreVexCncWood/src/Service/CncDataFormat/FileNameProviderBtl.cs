@@ -1,4 +1,3 @@
-using RalreVex.CncUtils.Model.FileNamimg;
 using RalreVex.CncUtils.Model.FileNamimg.Providers;
 
 using Autodesk.Revit.DB;

@@ -1,7 +1,6 @@
 using RalreVex.CompoundStructureExtensions.Classes;
 using RalreVex.Revit.FramingExtensions4D.Classes.Selection;
 using Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes;
-using Autodesk.Revit.DB.Structure;
 using System.Collections.Generic;
 
 namespace RalreVex.CncWood.Service.Frame.LayeredFrame

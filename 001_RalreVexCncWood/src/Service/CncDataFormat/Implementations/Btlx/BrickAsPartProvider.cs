@@ -1,17 +1,12 @@
 using RalreVex.CncWood.Service.Frame.LayeredFrame.Parsed;
-using RalreVex.CommonViews.LayersFrameEditor.Rendering;
-using RalreVex.Common.ElementExtentions;
 using RalreVex.Common.ValueProviders.Interfaces;
 using RalreVex.CncWood.Service.Frame.LayeredFrame;
 using RalreVex.ElementExtentions;
 using RalreVex.GeometryAnalyzer.GeometryParsers.BrickParsers;
-using RalreVex.GeometryAnalyzer.Interfaces;
-using RalreVex.Licensing;
 using Autodesk.Revit.DB;
 using RalreVex.Wpf.Preload;
 using BTLxXml;
 using System;
-using RalreVex.CncWood.Service.CncDataFormat.CncDataTransfer.Exporting;
 
 namespace RalreVex.CncWood.Service.CncDataFormat.Implementations.Btlx
 {

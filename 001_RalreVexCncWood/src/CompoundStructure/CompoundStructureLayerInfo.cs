@@ -1,0 +1,6 @@
+namespace RalreVex.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

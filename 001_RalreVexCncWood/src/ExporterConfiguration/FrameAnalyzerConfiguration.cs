@@ -1,0 +1,6 @@
+namespace RalreVex.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalreVex.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

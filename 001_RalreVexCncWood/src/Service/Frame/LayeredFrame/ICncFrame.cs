@@ -1,0 +1,6 @@
+namespace RalreVex.CncWood.Service.Frame.LayeredFrame
+{
+    public interface ICncFrame
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace RalreVex.CncWood.Service.Frame.LayeredFrame.Parsed;
+
+public interface IParsedHost
+{
+}

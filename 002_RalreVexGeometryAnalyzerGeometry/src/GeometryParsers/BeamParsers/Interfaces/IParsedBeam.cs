@@ -1,0 +1,5 @@
+namespace RalreVex.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedBeam : IParsedElement
+{
+}

@@ -1,0 +1,8 @@
+namespace RalreVex.GeometryAnalyzer.GeometryParsers.PartParsers;
+
+/// <summary>
+/// A sheathing board of a layered frame.
+/// </summary>
+public interface IParsedSheat
+{
+}

@@ -1,0 +1,5 @@
+namespace RalreVex.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}
