@@ -61,6 +61,8 @@ namespace Autodesk.Revit.DB
 
     public class FamilySymbol(Document document) : Element(document);
 
+    public class FamilyInstance(Document document) : Element(document);
+
     public class View(Document document) : Element(document);
 
     public class DimensionType(Document document) : Element(document);
