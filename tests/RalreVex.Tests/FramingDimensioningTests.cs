@@ -15,7 +15,7 @@ namespace RalreVex.Tests
     public class FramingDimensioningTests
     {
         [Fact]
-        public void MeasureDimensionsTheBeamsLengthWithTheRulesTypeOnTheGivenOrActiveView()
+        public void MeasureDimensionsTheBeamsLengthWithTheRulesTypeOnTheGivenOrActiveViewAndNoneWithoutALine()
         {
             var doc = new Document();
             var activeView = new View(doc);
@@ -33,6 +33,7 @@ namespace RalreVex.Tests
             var measurer = new SingleElementMeasurerGeneric(container, rule, repository, null);
             Assert.Same(activeView, Assert.Single(measurer.Measure(beam)).View);
             Assert.Null(measurer.Measure(null));
+            Assert.Empty(measurer.Measure(new Element(doc)));
         }
 
         [Fact]

@@ -28,7 +28,8 @@ namespace RalreVex.Tests
             var crossing = new Element(doc) { Location = new LocationCurve(Line.CreateBound(new XYZ(0, -1, 0), new XYZ(0, 1, 0))) };
             var apart = new Element(doc) { Location = new LocationCurve(Line.CreateBound(new XYZ(0, 2, 0), new XYZ(0, 3, 0))) };
             var searcher = new CountingSearcher(
-                Tuple.Create(crossing, Transform.CreateTranslation(new XYZ(2, 0, 0))), Tuple.Create(apart, Transform.Identity));
+                Tuple.Create(crossing, Transform.CreateTranslation(new XYZ(2, 0, 0))), Tuple.Create(apart, Transform.Identity),
+                Tuple.Create(new Element(doc), Transform.Identity));
             var finder = new CachedIntersectionFinder(new ElementHost(new Element(doc)), null, searcher);
 
             var found = finder.FindIntersections(Line.CreateBound(new XYZ(0, 0, 0), new XYZ(5, 0, 0)), [], []);

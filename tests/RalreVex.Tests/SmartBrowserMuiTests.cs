@@ -15,11 +15,13 @@ namespace RalreVex.Tests
         }
 
         [Fact]
-        public void GetStringReadsThisAssemblysTranslationOrGivesTheDefault()
+        public void GetStringReadsThisAssemblysTranslationOrGivesTheDefaultForAMissingCodeOrFile()
         {
             Localization.Language = "de";
             Assert.Equal("Suche", SmartBrowserMui.GetString("labelSearch", "Search"));
             Assert.Equal("Close", SmartBrowserMui.GetString("labelClose", "Close"));
+            Localization.Language = "fr";
+            Assert.Equal("Search", SmartBrowserMui.GetString("labelSearch", "Search"));
         }
 
         [Fact]
