@@ -7,6 +7,8 @@ using RalreVex.CncWood.Service.Frame.LayeredFrame.Parsed;
 using RalreVex.ElementExtentions;
 using RalreVex.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
 using RalreVex.GeometryAnalyzer.GeometryParsers.BrickParsers;
+using System.Diagnostics;
+using System.IO;
 using Xunit;
 
 namespace RalreVex.Tests
@@ -60,7 +62,18 @@ namespace RalreVex.Tests
             Assert.Same(args.Frame, part.ParsedHost);
             Assert.Same(args.Layer, part.ParsedLayer);
 
-            Assert.Null(provider.Provide(new BrickAsPartProviderArgs(new Host(), new Layer(), new Brick(null))));
+            var log = new StringWriter();
+            var listener = new TextWriterTraceListener(log);
+            Trace.Listeners.Add(listener);
+            try
+            {
+                Assert.Null(provider.Provide(new BrickAsPartProviderArgs(new Host(), new Layer(), new Brick(null))));
+            }
+            finally
+            {
+                Trace.Listeners.Remove(listener);
+            }
+            Assert.Contains("NullReferenceException", log.ToString());
         }
     }
 }

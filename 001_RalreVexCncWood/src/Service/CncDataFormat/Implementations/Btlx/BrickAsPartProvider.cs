@@ -7,6 +7,7 @@ using Autodesk.Revit.DB;
 using RalreVex.Wpf.Preload;
 using BTLxXml;
 using System;
+using System.Diagnostics;
 
 namespace RalreVex.CncWood.Service.CncDataFormat.Implementations.Btlx
 {
@@ -36,7 +37,7 @@ namespace RalreVex.CncWood.Service.CncDataFormat.Implementations.Btlx
         {
             try
             {
-                // Any exception from building the beam part is swallowed below, so a failing brick
+                // Any exception from building the beam part is traced below, so a failing brick
                 // yields null instead of stopping the export; callers must check for null.
                 var part = _partProcessingHelper.CreateBeamPart(parsedHost, layer, parsedBrick.ParsedBeam);
                 // Setting the brick, frame and layer afterwards overrides whatever the helper
@@ -47,8 +48,9 @@ namespace RalreVex.CncWood.Service.CncDataFormat.Implementations.Btlx
 
                 return part;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Trace.TraceError($"The part of a brick could not be created: {ex}");
             }
             return null;
 
