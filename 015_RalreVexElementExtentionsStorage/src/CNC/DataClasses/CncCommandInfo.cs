@@ -43,33 +43,36 @@ namespace RalreVex.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get => command;
-            set => command = value;
+            set { command = value; OnPropertyChanged(nameof(Command)); }
         }
 
         public string CommandCode
         {
             get => commandCode;
-            set => commandCode = value;
+            set { commandCode = value; OnPropertyChanged(nameof(CommandCode)); }
         }
 
         public double DimensionFromStartEnd
         {
             get => dimensionFromStartEnd;
-            set => dimensionFromStartEnd = value;
+            set { dimensionFromStartEnd = value; OnPropertyChanged(nameof(DimensionFromStartEnd)); }
         }
 
         public double CommandTolerance
         {
             get => commandTolerance;
-            set => commandTolerance = value;
+            set { commandTolerance = value; OnPropertyChanged(nameof(CommandTolerance)); }
         }
 
         public double CommandLength
         {
             get => commandLength;
-            set => commandLength = value;
+            set { commandLength = value; OnPropertyChanged(nameof(CommandLength)); }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged(string propertyName) =>
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
     }
 }
