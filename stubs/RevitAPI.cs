@@ -297,11 +297,9 @@ namespace Autodesk.Revit.DB
         public FailureDefinitionId GetFailureDefinitionId() => id;
     }
 
-    public class FailuresAccessor(string transactionName, params FailureMessageAccessor[] failureMessages)
+    public class FailuresAccessor(params FailureMessageAccessor[] failureMessages)
     {
         public IList<FailureMessageAccessor> GetFailureMessages() => failureMessages;
-
-        public string GetTransactionName() => transactionName;
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failureMessage)
             => failureMessage.AttemptedResolutionTypes;

@@ -72,10 +72,10 @@ namespace RalreVex.Tests
             var triedThrice = new FailureMessageAccessor(new FailureDefinitionId(Guid.NewGuid()),
                 FailureResolutionType.Default, FailureResolutionType.MoveElements, FailureResolutionType.DeleteElements);
 
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace")));
-            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor("Replace", unrelated)));
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", unrelated, cannotMakeType)));
-            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor("Replace", triedThrice)));
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor()));
+            Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor(unrelated)));
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(unrelated, cannotMakeType)));
+            Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(triedThrice)));
         }
     }
 }

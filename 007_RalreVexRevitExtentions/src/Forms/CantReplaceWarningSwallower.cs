@@ -11,14 +11,9 @@ namespace RalreVex.Revit.Extentions.Forms
     {
         public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
         {
-            List<FailureResolutionType> resolutionsAttempted = new List<FailureResolutionType>();
-            List<FailureMessageAccessor> failureMessagesToAdd = new List<FailureMessageAccessor>();
-            
             IList<FailureMessageAccessor> failureMessages = failuresAccessor.GetFailureMessages();
-          
-            string transactionName = failuresAccessor.GetTransactionName();
-           
-                int maxtries = 3;
+
+            int maxtries = 3;
             foreach(var failureMessage in failureMessages)
             {
 

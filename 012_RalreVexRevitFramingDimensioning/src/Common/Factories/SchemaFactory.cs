@@ -19,16 +19,16 @@ namespace RalreVex.Revit.FramingDimensioning.Common.Factories
 
         public Schema Create<T>(Guid id)
         {
-            SchemaBuilder b = new SchemaBuilder(id);
+            SchemaBuilder builder = new SchemaBuilder(id);
 
             // Public access lets any add-in read and write data stored under this schema.
-            b.SetReadAccessLevel(AccessLevel.Public);
-            b.SetWriteAccessLevel(AccessLevel.Public);
-            b.SetSchemaName(_name);
+            builder.SetReadAccessLevel(AccessLevel.Public);
+            builder.SetWriteAccessLevel(AccessLevel.Public);
+            builder.SetSchemaName(_name);
             // Maps Guid keys to T values; Create without a type argument uses string values.
-            b.AddMapField("name", typeof(Guid), typeof(T));
+            builder.AddMapField("name", typeof(Guid), typeof(T));
 
-            return b.Finish();
+            return builder.Finish();
         }
    }
 }
